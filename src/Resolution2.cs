@@ -1,0 +1,12 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.Networking;
+
+public class Resolution2 : MonoBehaviour
+{
+    void Update()
+    {
+        // 現在の解像度を設定する
+        Screen.SetResolution(1920, 1080 , true );
+    }
+}
